@@ -72,6 +72,10 @@ namespace SylaNex
 				Interaction.MsgBox("Please select existing template folder", MsgBoxStyle.Information, null);
 				validInput = false;
 			}
+			// Mono raises FormClosing as soon as the button sets DialogResult, before this handler;
+			// setting it again closes the form now that validInput allows it.
+			if (validInput)
+				DialogResult = DialogResult.OK;
 		}
 
 		private void frmCoordinatePicker_FormClosing(object sender, FormClosingEventArgs e)
@@ -85,6 +89,7 @@ namespace SylaNex
 			// Setting this lets the Cancel button's DialogResult close the form even when nothing
 			// valid was chosen.
 			validInput = true;
+			DialogResult = DialogResult.Cancel;
 		}
 	}
 }
