@@ -40,6 +40,7 @@ namespace SylaNex
 			catch (Exception ex)
 			{
 			}
+			fd.Dispose();
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)
