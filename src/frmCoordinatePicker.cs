@@ -37,7 +37,7 @@ namespace SylaNex
 				if (fd.ShowDialog() == DialogResult.OK)
 					txtTemplateFolder.Text = fd.SelectedPath;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 			}
 			fd.Dispose();
@@ -68,7 +68,7 @@ namespace SylaNex
 					validInput = false;
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				Interaction.MsgBox("Please select existing template folder", MsgBoxStyle.Information, null);
 				validInput = false;
