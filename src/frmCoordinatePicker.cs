@@ -51,7 +51,7 @@ namespace SylaNex
 				validInput = true;
 			else
 			{
-				Interaction.MsgBox("Please select appropriate district and zone", MsgBoxStyle.Information, null);
+				Interaction.MsgBox("Please select appropriate district and zone", MsgBoxStyle.Information);
 				validInput = false;
 				return;
 			}
@@ -64,13 +64,13 @@ namespace SylaNex
 					validInput = true;
 				else
 				{
-					Interaction.MsgBox("Please select existing template folder", MsgBoxStyle.Information, null);
+					Interaction.MsgBox("Please select existing template folder", MsgBoxStyle.Information);
 					validInput = false;
 				}
 			}
 			catch (Exception)
 			{
-				Interaction.MsgBox("Please select existing template folder", MsgBoxStyle.Information, null);
+				Interaction.MsgBox("Please select existing template folder", MsgBoxStyle.Information);
 				validInput = false;
 			}
 			// Mono raises FormClosing as soon as the button sets DialogResult, before this handler;
