@@ -20,7 +20,7 @@ namespace SylaNex
 		/// </summary>
 		public bool validInput;
 
-	    public frmCoordinatePicker()
+		public frmCoordinatePicker()
 		{
 			FormClosing += frmCoordinatePicker_FormClosing;
 			validInput = false;
